@@ -20,16 +20,16 @@ namespace GiftData
         {
             Gifts alls = new Gifts();
 
-            foreach (KeyValuePair<string, GiftDTO> d1 in getTikTok().data)
+            foreach (KeyValuePair<string, GiftDTO> entry in getTikTok().data)
             {
-                alls.data.Add(d1.Key, d1.Value);
+                alls.data.Add(entry.Key, entry.Value);
             }
 
-            foreach (KeyValuePair<string, GiftDTO> d2 in getDouyin().data)
+            foreach (KeyValuePair<string, GiftDTO> entry in getDouyin().data)
             {
                 // Dictionary.Add throws ArgumentException if a Douyin key already came from
                 // TikTok, so both catalogs must use distinct keys.
-                alls.data.Add(d2.Key, d2.Value);
+                alls.data.Add(entry.Key, entry.Value);
             }
 
             return alls;
